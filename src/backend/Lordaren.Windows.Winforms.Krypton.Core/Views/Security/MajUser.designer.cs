@@ -1,14 +1,16 @@
 using GallaTor.Data;
-using GallaTor.Extensions;
 using GallaTor.UI.Core;
 using GallaTor.Winforms.KryptonToolkit.Controls;
+using Lordaren.Data.Domain;
 using Lordaren.Data.Domain.Enums;
 using Lordaren.UI.KryptonToolkit.Controls;
 using Krypton.Toolkit;
 using Microsoft.Extensions.DependencyInjection;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Lordaren.Winforms.KryptonToolkit.Views.Security;
@@ -25,21 +27,39 @@ public sealed class MajUser  : GallaTor.Winforms.KryptonToolkit.Forms.BaseForm {
 	}
 
 	public void InitNewUser() {
+		dBindUser.DataSource = new User();
+		lblIdUser.Values.Text = string.Empty;
 	}
 
 	private void Me_FormLoaded(object sender, EventArgs e) {
+		LoadOrganismes();
 	}
 
 	private void Me_FormClosing(object sender, FormClosingEventArgs e) {
+		e.Cancel = !_bAllowClosing;
 	}
 
 	private void BtnAnnuler_Click(object sender, System.EventArgs e) {
+		_bAllowClosing = true;
+		base.DialogResult = DialogResult.Cancel;
+		base.Close();
 	}
 
 	private void BtnEnregistrer_Click(object sender, EventArgs e) {
+		base.ValidateChildren();
+		User user = (User)dBindUser.Current;
+		user.IdOrganismes = ((List<Organisme>)dBindOrganismes.DataSource).Where(o => o.Selected).Select(o => o.Id).ToList();
+		base.Services.GetRequiredService<XmlStore>().Save(user);
+		_bAllowClosing = true;
+		base.DialogResult = DialogResult.OK;
+		base.Close();
 	}
 
 	private void DGrid_Organismes_DoubleClick(object sender, EventArgs e) {
+		if (dBindOrganismes.Current is Organisme organisme) {
+			organisme.Selected = !organisme.Selected;
+			dBindOrganismes.ResetCurrentItem();
+		}
 	}
 
 	private void OrganismeListChanged(object sender, ListChangedEventArgs e) {
@@ -47,6 +67,11 @@ public sealed class MajUser  : GallaTor.Winforms.KryptonToolkit.Forms.BaseForm {
 	}
 
 	private void LoadOrganismes() {
+		User user = (User)dBindUser.Current;
+		base.ExecQuery(() => base.Services.GetRequiredService<XmlStore>().GetAll<Organisme>(), organismes => {
+			organismes.ForEach(o => o.Selected = user.IdOrganismes.Contains(o.Id));
+			dBindOrganismes.DataSource = organismes;
+		});
 	}
 
 	protected override void BeginExecQueryAction(BeginExecQueryEventArgs e) {
@@ -102,6 +127,7 @@ public sealed class MajUser  : GallaTor.Winforms.KryptonToolkit.Forms.BaseForm {
 			this.col_Selected = new DataGridViewCheckBoxColumn();
 			this.col_LibelleLong = new DataGridViewTextBoxColumn();
 			this.dBindOrganismes = new BindingSource(this.components);
+			this.dBindOrganismes.ListChanged += this.OrganismeListChanged;
 			this.ctlOrganismePrinc = new OrganismeSelector();
 			this.KryptonLabel2 = new KryptonLabel();
 			this.txtPrenom.BeginInit();

@@ -1,0 +1,3 @@
+namespace Lordaren.Data.Domain.Enums;
+
+public enum TypeOrganisme { Interne, Externe }
