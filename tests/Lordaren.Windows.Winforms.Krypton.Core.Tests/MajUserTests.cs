@@ -40,10 +40,11 @@ public class MajUserTests : IDisposable {
 	[Fact]
 	public void OpensOnANewUserWithTheOrganismesOfTheStore() {
 		Assert.Equal("", _majUser.lblIdUser.Text);
-		Assert.Equal(new[] { "Chambre d'agriculture - Siège", "Chambre d'agriculture - Antenne Nord", "Chambre d'agriculture - Antenne Sud" },
-			ComboOrganismePrinc.Items.Cast<object>().Select(ComboOrganismePrinc.GetItemText));
-		Assert.Equal(4, _majUser.dGrid_Organismes.Rows.Count);
-		Assert.All(_majUser.dGrid_Organismes.Rows.Cast<DataGridViewRow>(), row => Assert.False(((Organisme)row.DataBoundItem).Selected));
+		string[] internes = { "Chambre d'agriculture - Siège", "Chambre d'agriculture - Antenne Nord", "Chambre d'agriculture - Antenne Sud" };
+		Assert.Equal(internes, ComboOrganismePrinc.Items.Cast<object>().Select(ComboOrganismePrinc.GetItemText));
+		DataGridViewRow[] rows = _majUser.dGrid_Organismes.Rows.Cast<DataGridViewRow>().ToArray();
+		Assert.Equal(internes.Append("Cabinet comptable partenaire"), rows.Select(row => row.Cells[1].Value));
+		Assert.All(rows, row => Assert.Equal(false, row.Cells[0].Value));
 	}
 
 	[Fact]

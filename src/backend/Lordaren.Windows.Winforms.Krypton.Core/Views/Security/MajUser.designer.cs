@@ -127,6 +127,7 @@ public sealed class MajUser  : GallaTor.Winforms.KryptonToolkit.Forms.BaseForm {
 			this.col_Selected = new DataGridViewCheckBoxColumn();
 			this.col_LibelleLong = new DataGridViewTextBoxColumn();
 			this.dBindOrganismes = new BindingSource(this.components);
+			this.dBindOrganismes.DataSource = typeof(Organisme);
 			this.dBindOrganismes.ListChanged += this.OrganismeListChanged;
 			this.ctlOrganismePrinc = new OrganismeSelector();
 			this.KryptonLabel2 = new KryptonLabel();
