@@ -56,10 +56,9 @@ public sealed class MajUser  : GallaTor.Winforms.KryptonToolkit.Forms.BaseForm {
 	}
 
 	private void DGrid_Organismes_DoubleClick(object sender, EventArgs e) {
-		if (dBindOrganismes.Current is Organisme organisme) {
-			organisme.Selected = !organisme.Selected;
-			dBindOrganismes.ResetCurrentItem();
-		}
+		Organisme organisme = (Organisme)dBindOrganismes.Current;
+		organisme.Selected = !organisme.Selected;
+		dBindOrganismes.ResetCurrentItem();
 	}
 
 	private void OrganismeListChanged(object sender, ListChangedEventArgs e) {
