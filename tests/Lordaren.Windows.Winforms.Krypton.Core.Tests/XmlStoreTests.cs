@@ -9,7 +9,7 @@ namespace Lordaren.Windows.Winforms.Krypton.Core.Tests;
 public class XmlStoreTests {
 
 	[Fact]
-	public void ASecondUserGetsTheNextIdAndTheFirstStays() {
+	public void ASecondUserGetsTheNextIdAndASavedUserIsReplaced() {
 		string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
 		XmlStore store = new(folder);
 
@@ -17,6 +17,10 @@ public class XmlStoreTests {
 		store.Save(new User { Nom = "MARTIN" });
 
 		Assert.Equal(new[] { (1, "DUPONT"), (2, "MARTIN") }, store.GetAll<User>().Select(u => (u.Id, u.Nom)));
+
+		store.Save(new User { Id = 1, Nom = "DURAND" });
+
+		Assert.Equal(new[] { (1, "DURAND"), (2, "MARTIN") }, store.GetAll<User>().Select(u => (u.Id, u.Nom)));
 		Directory.Delete(folder, true);
 	}
 }

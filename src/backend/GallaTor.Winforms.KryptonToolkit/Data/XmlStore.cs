@@ -30,7 +30,12 @@ public class XmlStore {
 		if (item.Id == 0) {
 			item.Id = items.Select(i => i.Id).DefaultIfEmpty().Max() + 1;
 		}
-		items.Add(item);
+		int index = items.FindIndex(i => i.Id == item.Id);
+		if (index < 0) {
+			items.Add(item);
+		} else {
+			items[index] = item;
+		}
 		using FileStream stream = File.Create(PathOf<T>());
 		new XmlSerializer(typeof(List<T>)).Serialize(stream, items);
 	}
